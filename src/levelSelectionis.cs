@@ -1200,8 +1200,226 @@ public class levelSelectionis : MonoBehaviour
 
 
 
-        // Display resumes at level 61. The values star51 to star60 are loaded above, but no images
-        // are turned on for them in this method.
+        if (star51 == 1)
+        {
+            levelstar51[0].SetActive(true);
+        }
+
+        else if (star51 == 2)
+
+        {
+            levelstar51[0].SetActive(true);
+            levelstar51[1].SetActive(true);
+        }
+
+        else if (star51 == 3)
+
+        {
+            levelstar51[2].SetActive(true);
+            levelstar51[1].SetActive(true);
+            levelstar51[0].SetActive(true);
+        }
+
+
+
+        if (star52 == 1)
+        {
+            levelstar52[0].SetActive(true);
+        }
+
+        else if (star52 == 2)
+
+        {
+            levelstar52[0].SetActive(true);
+            levelstar52[1].SetActive(true);
+        }
+
+        else if (star52 == 3)
+
+        {
+            levelstar52[2].SetActive(true);
+            levelstar52[1].SetActive(true);
+            levelstar52[0].SetActive(true);
+        }
+
+
+
+        if (star53 == 1)
+        {
+            levelstar53[0].SetActive(true);
+        }
+
+        else if (star53 == 2)
+
+        {
+            levelstar53[0].SetActive(true);
+            levelstar53[1].SetActive(true);
+        }
+
+        else if (star53 == 3)
+
+        {
+            levelstar53[2].SetActive(true);
+            levelstar53[1].SetActive(true);
+            levelstar53[0].SetActive(true);
+        }
+
+
+
+        if (star54 == 1)
+        {
+            levelstar54[0].SetActive(true);
+        }
+
+        else if (star54 == 2)
+
+        {
+            levelstar54[0].SetActive(true);
+            levelstar54[1].SetActive(true);
+        }
+
+        else if (star54 == 3)
+
+        {
+            levelstar54[2].SetActive(true);
+            levelstar54[1].SetActive(true);
+            levelstar54[0].SetActive(true);
+        }
+
+
+
+        if (star55 == 1)
+        {
+            levelstar55[0].SetActive(true);
+        }
+
+        else if (star55 == 2)
+
+        {
+            levelstar55[0].SetActive(true);
+            levelstar55[1].SetActive(true);
+        }
+
+        else if (star55 == 3)
+
+        {
+            levelstar55[2].SetActive(true);
+            levelstar55[1].SetActive(true);
+            levelstar55[0].SetActive(true);
+        }
+
+
+
+        if (star56 == 1)
+        {
+            levelstar56[0].SetActive(true);
+        }
+
+        else if (star56 == 2)
+
+        {
+            levelstar56[0].SetActive(true);
+            levelstar56[1].SetActive(true);
+        }
+
+        else if (star56 == 3)
+
+        {
+            levelstar56[2].SetActive(true);
+            levelstar56[1].SetActive(true);
+            levelstar56[0].SetActive(true);
+        }
+
+
+
+        if (star57 == 1)
+        {
+            levelstar57[0].SetActive(true);
+        }
+
+        else if (star57 == 2)
+
+        {
+            levelstar57[0].SetActive(true);
+            levelstar57[1].SetActive(true);
+        }
+
+        else if (star57 == 3)
+
+        {
+            levelstar57[2].SetActive(true);
+            levelstar57[1].SetActive(true);
+            levelstar57[0].SetActive(true);
+        }
+
+
+
+        if (star58 == 1)
+        {
+            levelstar58[0].SetActive(true);
+        }
+
+        else if (star58 == 2)
+
+        {
+            levelstar58[0].SetActive(true);
+            levelstar58[1].SetActive(true);
+        }
+
+        else if (star58 == 3)
+
+        {
+            levelstar58[2].SetActive(true);
+            levelstar58[1].SetActive(true);
+            levelstar58[0].SetActive(true);
+        }
+
+
+
+        if (star59 == 1)
+        {
+            levelstar59[0].SetActive(true);
+        }
+
+        else if (star59 == 2)
+
+        {
+            levelstar59[0].SetActive(true);
+            levelstar59[1].SetActive(true);
+        }
+
+        else if (star59 == 3)
+
+        {
+            levelstar59[2].SetActive(true);
+            levelstar59[1].SetActive(true);
+            levelstar59[0].SetActive(true);
+        }
+
+
+
+        if (star60 == 1)
+        {
+            levelstar60[0].SetActive(true);
+        }
+
+        else if (star60 == 2)
+
+        {
+            levelstar60[0].SetActive(true);
+            levelstar60[1].SetActive(true);
+        }
+
+        else if (star60 == 3)
+
+        {
+            levelstar60[2].SetActive(true);
+            levelstar60[1].SetActive(true);
+            levelstar60[0].SetActive(true);
+        }
+
+
+
         if (star61 == 1)
         {
             levelstar61[0].SetActive(true);
@@ -1557,9 +1775,9 @@ public class levelSelectionis : MonoBehaviour
     {
         lvlno = a;
 
-        // Only levels up to the saved "Level" value open. GetInt returns 0 when the key is
-        // missing, so on a fresh install only numbers 0 and below pass. Any higher number does
-        // nothing at all, with no ad and no load.
+        // Only levels up to the saved "Level" value open. Car selection's first-run setup stores
+        // 1, so on a fresh install level 1 opens. Any higher number does nothing at all, with no
+        // ad and no load.
         if (lvlno <= PlayerPrefs.GetInt("Level"))
         {
             // The interstitial is requested before the loading state begins, and nothing here

@@ -336,8 +336,8 @@ public class selectcar10 : MonoBehaviour
 
 
 	/// <summary>
-	/// Marks first-run setup as done and stores 0 (locked) for cars 1 to 9. ONCE is written first,
-	/// but the method only runs when ONCE read as 0.
+	/// Marks first-run setup as done, stores 0 (locked) for cars 1 to 9 and unlocks level 1. ONCE
+	/// is written first, but the method only runs when ONCE read as 0.
 	/// </summary>
 	void PERMENANT_VAR(){
 
@@ -351,6 +351,7 @@ public class selectcar10 : MonoBehaviour
 		PlayerPrefs.SetInt (CAR8_UNLOCKED, 0);
 		PlayerPrefs.SetInt (CAR9_UNLOCKED, 0);
 		PlayerPrefs.SetInt (CAR10_UNLOCKED, 0);
+		PlayerPrefs.SetInt ("Level", 1);
 	}
 	
 	// Update is called once per frame
@@ -1147,7 +1148,7 @@ public class selectcar10 : MonoBehaviour
 				lock_show ();
 			} else {
 				unlockimg1.SetActive (false);
-
+				GameManager.instance.carsno = i;
 				unlock_show ();
 			}
 			speed1.value=50;
