@@ -29,7 +29,7 @@ namespace Example
             {
                 Report();
                 Console.WriteLine("scene asked for: " + asked);
-                if (!(asked is int scene && (scene == 2 || scene == 3 || scene == GameManager.instance.Scene)))
+                if (!Stage.Holds(asked))
                 {
                     Console.WriteLine((asked is 1 ? "Main_Menu" : asked) + " is not among these screens; the run ends");
                 }

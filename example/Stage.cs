@@ -110,6 +110,14 @@ namespace Example
             }
         }
 
+        /// <summary>
+        /// Whether the scene asked for is one of these screens: 2, 3 or GameManager.instance.Scene.
+        /// </summary>
+        public static bool Holds(object scene)
+        {
+            return scene is int index && (index == 2 || index == 3 || index == GameManager.instance.Scene);
+        }
+
         public GameObject Find(string name)
         {
             return Objects.First(part => part.name == name);
@@ -154,9 +162,9 @@ namespace Example
             }
             Application.requestedLevel = null;
             Leaving?.Invoke(asked);
-            if (asked is int scene && (scene == 2 || scene == 3 || scene == GameManager.instance.Scene))
+            if (Holds(asked))
             {
-                Load(scene);
+                Load((int)asked);
             }
             else
             {
