@@ -2048,7 +2048,7 @@ public class gamecntroler : MonoBehaviour
 	/// </summary>
 	public void btnchoseoptn()
 	{
-		if (GameManager.instance.setingchose == 0) {
+		if (GameManager.instance.setingchose == 2) {
 
 			gasslider.SetActive (false);
 			steerslider.SetActive (false);
@@ -2072,7 +2072,7 @@ public class gamecntroler : MonoBehaviour
 			leftbtn.SetActive (true);
 			rightbtn.SetActive (true);
 
-		} else if (GameManager.instance.setingchose == 1) {
+		} else if (GameManager.instance.setingchose == 0) {
 
 			steerslider.SetActive (true);
 			gasslider.SetActive (true);
@@ -2094,7 +2094,7 @@ public class gamecntroler : MonoBehaviour
 			steeringoptn.transform.localScale = new Vector3 (0f, 0f, 0f);
 
 
-		} else if (GameManager.instance.setingchose == 2) {
+		} else if (GameManager.instance.setingchose == 1) {
 
 			gasslider.SetActive (false);
 			steerslider.SetActive (false);

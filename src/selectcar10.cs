@@ -925,7 +925,7 @@ public class selectcar10 : MonoBehaviour
 	public void backxxx ()
 	{
 		if (i == 2) {
-			if (PlayerPrefs.GetInt (CAR2_UNLOCKED) == 1) {
+			if (PlayerPrefs.GetInt (CAR2_UNLOCKED) == 0) {
 				lock_show ();
 
 			}

@@ -117,6 +117,12 @@ public class GameplayTests : Play
         Assert.Equal(2, GameManager.instance.setingchose);
         Assert.True(On("leftbtn") && On("rightbtn") && On("racebtn"));
         Assert.False(On("steeringoptn") || On("steerslider"));
+
+        // btnchoseoptn shows the layout that its number means to the rest of the level: 0 sliders.
+        GameManager.instance.setingchose = 0;
+        screen.btnchoseoptn();
+        Assert.True(On("steerslider") && On("gasslider"));
+        Assert.False(On("racebtn") || On("leftbtn"));
     }
 
     [Fact]
