@@ -108,7 +108,7 @@ public class gamecntroler : MonoBehaviour
     /// <summary>
     /// The current level number, read from levelConditions in Start.
     /// </summary>
-    private int valueis;
+    private int levelno;
 
    
     public GameObject pausebtn;
@@ -301,7 +301,7 @@ public class gamecntroler : MonoBehaviour
         // This is the level number, 1 to 75. A missing key reads as 0, which matches no branch
         // below. In that case no level object is switched on, no star times are set, and the car
         // keeps its scene position shifted by -4 on x.
-        valueis = PlayerPrefs.GetInt("levelConditions");
+        levelno = PlayerPrefs.GetInt("levelConditions");
 
 
         // GameManager.instance.carsno indexes Mainplayer, innerCamPos and frontlights alike, so
@@ -332,7 +332,7 @@ public class gamecntroler : MonoBehaviour
 			// Each level from 1 to 75 sets its own position below, which replaces this shift.
 			Main_player.transform.position = new Vector3(Main_player.transform.position.x-4, Main_player.transform.position.y, Main_player.transform.position.z);
 			sliderobjis.SetActive (false);
-			// The coroutine reads valueis only after its first yield, by which time the level
+			// The coroutine reads levelno only after its first yield, by which time the level
 			// setup below has finished.
 			StartCoroutine ("waitforthreescnd", 0f);
 		
@@ -341,7 +341,7 @@ public class gamecntroler : MonoBehaviour
 
         // Level n switches on levelsdata[n - 1], so levelsdata needs at least 75 entries in level
         // order.
-        if (valueis == 1)
+        if (levelno == 1)
         {
             leveltext.text = "1";
 
@@ -359,7 +359,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
 
         }
-        if (valueis == 2)
+        if (levelno == 2)
         {
             leveltime = 60f;
             leveltext.text = "2";
@@ -373,7 +373,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
 
-        if (valueis == 3)
+        if (levelno == 3)
         {
             leveltime = 80f;
             leveltext.text = "3";
@@ -389,7 +389,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        if (valueis == 4)
+        if (levelno == 4)
         {
             leveltime = 120f;
             leveltext.text = "4";
@@ -403,7 +403,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        if (valueis == 5)
+        if (levelno == 5)
         {
             leveltime = 140f;
             leveltext.text = "5";
@@ -416,7 +416,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        if (valueis == 6)
+        if (levelno == 6)
         {
             leveltime = 180f;
             leveltext.text = "6";
@@ -430,7 +430,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
         // Level 8 is checked before level 7. These are separate ifs, so the order has no effect.
-        if (valueis == 8)
+        if (levelno == 8)
         {
             leveltime = 290f;
             leveltext.text = "8";
@@ -442,7 +442,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        if (valueis == 7)
+        if (levelno == 7)
         {
             leveltime = 200f;
             leveltext.text = "7";
@@ -455,7 +455,7 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
         // From level 9 the checks join one else-if chain.
-        if (valueis == 9)
+        if (levelno == 9)
         {
             leveltime = 220f;
             leveltext.text = "9";
@@ -467,12 +467,12 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        else if (valueis == 10)
+        else if (levelno == 10)
         {
             leveltime = 240f;
-            // From level 10 the label is built from valueis, which gives the same text as the
+            // From level 10 the label is built from levelno, which gives the same text as the
             // literal labels above.
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(86.35f, -18.68f, 2.88f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90f, 0);
             levelsdata[9].SetActive(true);
@@ -481,155 +481,155 @@ public class gamecntroler : MonoBehaviour
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        else if (valueis == 11)
+        else if (levelno == 11)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(103.2f, -18.68f, 5.13f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 30f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
-        else if (valueis == 12)
+        else if (levelno == 12)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(91.82f, -18.68f, 0.57f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 30f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
 
-        else if (valueis == 13)
+        else if (levelno == 13)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(102.94f, -18.68f, 1.3f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 30f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
 
-        else if (valueis == 14)
+        else if (levelno == 14)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.55f, -18.68f, -2.23f);
             Main_player.transform.rotation = Quaternion.Euler(0, -172.9006f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 30f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
 
-        else if (valueis == 15)
+        else if (levelno == 15)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.49f, -18.68f, -2.23f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 30f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 50f;
         }
 
-        else if (valueis == 16)
+        else if (levelno == 16)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(103.05f, -18.68f, 15.26f);
             Main_player.transform.rotation = Quaternion.Euler(0, 180f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 17)
+        else if (levelno == 17)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.04f, -18.68f, -4.25f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 18)
+        else if (levelno == 18)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.7915f, -18.68f, -6.105381f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 19)
+        else if (levelno == 19)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.04f, -18.68f, -4.25f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 20)
+        else if (levelno == 20)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(101.21f, -18.68f, -0.16f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 21)
+        else if (levelno == 21)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(106.58f, -18.68f, -6.04f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 22)
+        else if (levelno == 22)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(87.8f, -18.68f, 10.7f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
@@ -637,645 +637,645 @@ public class gamecntroler : MonoBehaviour
         }
 
 
-        else if (valueis == 23)
+        else if (levelno == 23)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(82.71f, -18.68f, 15.67f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 24)
+        else if (levelno == 24)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(91.67f, -18.68f, 15.41f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 25)
+        else if (levelno == 25)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(101.9f, -18.68f, -5.95f);
             Main_player.transform.rotation = Quaternion.Euler(0, -180f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 26)
+        else if (levelno == 26)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.22f, -18.68f, 1.14f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 27)
+        else if (levelno == 27)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.6f, -18.68f, -2.654f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 28)
+        else if (levelno == 28)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.558f, -18.68f, 16.3f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 29)
+        else if (levelno == 29)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(82.43f, -18.68f, 0.98f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
 
-        else if (valueis == 30)
+        else if (levelno == 30)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(87.8f, -18.68f, 10.7f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 31)
+        else if (levelno == 31)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(92.61974f, -18.68f, -5.614876f);
             Main_player.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 32)
+        else if (levelno == 32)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(87.8f, -18.68f, 10.7f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 33)
+        else if (levelno == 33)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(90.50f, -18.68f, 13.86f);
             Main_player.transform.rotation = Quaternion.Euler(0f, 152.4233f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 34)
+        else if (levelno == 34)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.82f, -18.68f, 12.32f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 35)
+        else if (levelno == 35)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.77f, -18.68f, 14.89f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 36)
+        else if (levelno == 36)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.7915f, -18.68f, -6.105381f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 37)
+        else if (levelno == 37)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(85.23151f, -18.68f, -6.525381f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 38)
+        else if (levelno == 38)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(86.7715f, -18.68f, -0.9353809f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 39)
+        else if (levelno == 39)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(93.05151f, -18.68f, 11.67462f);
             Main_player.transform.rotation = Quaternion.Euler(0, 92.3367f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 40)
+        else if (levelno == 40)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(93.5215f, -18.68f, 17.62462f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime =50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 41)
+        else if (levelno == 41)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(99.05151f, -18.68f, 2.354619f);
             Main_player.transform.rotation = Quaternion.Euler(0, 182.1137f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime =50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 42)
+        else if (levelno == 42)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(92.37151f, -18.68f, 15.77462f);
             Main_player.transform.rotation = Quaternion.Euler(0, 180, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 43)
+        else if (levelno == 43)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.2315f, -18.68f, -7.405382f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime =50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 44)
+        else if (levelno == 44)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(85.27150f, -18.68f, 18.38462f);
             Main_player.transform.rotation = Quaternion.Euler(0, 91.6778f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 45)
+        else if (levelno == 45)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(85.27150f, -18.68f, 18.38462f);
             Main_player.transform.rotation = Quaternion.Euler(0, 91.6778f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 46)
+        else if (levelno == 46)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(83.7f, -18.68f, 15.54f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 47)
+        else if (levelno == 47)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(93.39f, -18.68f, -5.59f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 48)
+        else if (levelno == 48)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.82f, -18.68f, 12.32f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 49)
+        else if (levelno == 49)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.78f, -18.68f, 15.30f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 50)
+        else if (levelno == 50)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.43f, -18.68f, -4.05f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 51)
+        else if (levelno == 51)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(91.67f, -18.68f, 17.52f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 52)
+        else if (levelno == 52)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(82.36f, -18.68f, 0.42f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 53)
+        else if (levelno == 53)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.43f, -18.68f, -6.41f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
 
-        else if (valueis == 54)
+        else if (levelno == 54)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(83.44144f, -18.68f, 16.64f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 55)
+        else if (levelno == 55)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(83.44144f, -18.68f, 16.64f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             // Level 55 keeps 50 for the first time but uses 110 and 120 for the other two.
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 110f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 120f;
         }
-        else if (valueis == 56)
+        else if (levelno == 56)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(83.7f, -18.68f, 15.54f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 57)
+        else if (levelno == 57)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.04f, -18.68f, -4.25f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 58)
+        else if (levelno == 58)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(99.05151f, -18.68f, 2.354619f);
             Main_player.transform.rotation = Quaternion.Euler(0, 182.1137f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 59)
+        else if (levelno == 59)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(85.23151f, -18.68f, -6.525381f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 60)
+        else if (levelno == 60)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(87.8f, -18.68f, 10.7f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 61)
+        else if (levelno == 61)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.82f, -18.68f, 12.32f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 62)
+        else if (levelno == 62)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(93.39f, -18.68f, -5.59f);
             Main_player.transform.rotation = Quaternion.Euler(0, 180, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 63)
+        else if (levelno == 63)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(104.43f, -18.68f, -4.05f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 64)
+        else if (levelno == 64)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(85.27150f, -18.68f, 18.38462f);
             Main_player.transform.rotation = Quaternion.Euler(0, 91.6778f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 65)
+        else if (levelno == 65)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.558f, -18.68f, 16.3f);
             Main_player.transform.rotation = Quaternion.Euler(0, 0, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 66)
+        else if (levelno == 66)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(93.83f, -18.68f, 7.86f);
             Main_player.transform.rotation = Quaternion.Euler(0, 97.0803f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 67)
+        else if (levelno == 67)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(92.61974f, -18.68f, -5.614876f);
             Main_player.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 68)
+        else if (levelno == 68)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(87.8f, -18.68f, 10.7f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 69)
+        else if (levelno == 69)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(84.33f, -18.68f, 16.43f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 70)
+        else if (levelno == 70)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(84.33f, -18.68f, 16.43f);
             Main_player.transform.rotation = Quaternion.Euler(0, -90, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 71)
+        else if (levelno == 71)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(91.62f, -18.68f, -4.5f);
             Main_player.transform.rotation = Quaternion.Euler(0, -180, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 72)
+        else if (levelno == 72)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(86.35f, -18.68f, 2.88f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 60f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 70f;
         }
-        else if (valueis == 73)
+        else if (levelno == 73)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(101.21f, -18.68f, -0.16f);
             Main_player.transform.rotation = Quaternion.Euler(0, 180, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 74)
+        else if (levelno == 74)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(105.22f, -18.68f, 1.14f);
             Main_player.transform.rotation = Quaternion.Euler(0, 90f, 0);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
             timemangerobj.GetComponent<timeManager>().ThirdStarTime = 60f;
         }
-        else if (valueis == 75)
+        else if (levelno == 75)
         {
             leveltime = 240f;
-            leveltext.text = ""+valueis;
+            leveltext.text = ""+levelno;
             Main_player.transform.position = new Vector3(93.05151f, -18.68f, 11.67462f);
             Main_player.transform.rotation = Quaternion.Euler(0f, -90f, 0f);
-            levelsdata[valueis-1].SetActive(true);
+            levelsdata[levelno-1].SetActive(true);
 
             timemangerobj.GetComponent<timeManager>().firstStarTime = 40f;
             timemangerobj.GetComponent<timeManager>().SecondStarTime = 50f;
@@ -1306,19 +1306,19 @@ public class gamecntroler : MonoBehaviour
         ScaleChangetoOne();
         // Level 1 only moves the trigger, because Start has already activated the car and made it
         // the camera target.
-        if (valueis == 1)
+        if (levelno == 1)
         {
             AudioListener.pause = false;
             trigringobj.transform.position = new Vector3(100.39f, -18.22f, 5.31f);
         }
-        if (valueis == 2 && levelstartchk == true)
+        if (levelno == 2 && levelstartchk == true)
         {
             AudioListener.pause = false;
             rccmaincamera.GetComponent<VehicleCameraController>().target = Main_player.transform;
             Main_player.SetActive(true);
             trigringobj.transform.position = new Vector3(101.63f, -18.22f, -2f);
         }
-        if (valueis == 3 && levelstartchk == true)
+        if (levelno == 3 && levelstartchk == true)
         {
             Main_player.SetActive(true);
             AudioListener.pause = false;
@@ -1326,28 +1326,28 @@ public class gamecntroler : MonoBehaviour
             trigringobj.transform.position = new Vector3(100.28f, -18.22f, 11.75f);
 
         }
-        if (valueis == 4 && levelstartchk == true)
+        if (levelno == 4 && levelstartchk == true)
         {
             Main_player.SetActive(true);
             AudioListener.pause = false;
             rccmaincamera.GetComponent<VehicleCameraController>().target = Main_player.transform;
             trigringobj.transform.position = new Vector3(101.25f, -18.29f, 15.51f);
         }
-        if (valueis == 5 && levelstartchk == true)
+        if (levelno == 5 && levelstartchk == true)
         {
             Main_player.SetActive(true);
             AudioListener.pause = false;
             rccmaincamera.GetComponent<VehicleCameraController>().target = Main_player.transform;
             trigringobj.transform.position = new Vector3(101.23f, -18.22f, 14.56f);
         }
-        if (valueis == 6 && levelstartchk == true)
+        if (levelno == 6 && levelstartchk == true)
         {
             Main_player.SetActive(true);
             AudioListener.pause = false;
             rccmaincamera.GetComponent<VehicleCameraController>().target = Main_player.transform;
             trigringobj.transform.position = new Vector3(100.15f, -18.22f, 9.92f);
         }
-        if (valueis == 7 && levelstartchk == true)
+        if (levelno == 7 && levelstartchk == true)
         {
             Main_player.SetActive(true);
             AudioListener.pause = false;
@@ -1355,7 +1355,7 @@ public class gamecntroler : MonoBehaviour
             trigringobj.transform.position = new Vector3(102.37f, -18.22f, 5.24f);
         }
 
-        if (valueis == 8 && levelstartchk == true)
+        if (levelno == 8 && levelstartchk == true)
         {
             Main_player.SetActive(true);
             AudioListener.pause = false;
@@ -1363,8 +1363,8 @@ public class gamecntroler : MonoBehaviour
             trigringobj.transform.position = new Vector3(98.64f, -18.22f, 7.83f);
         }
         // From level 9 the checks join one else-if chain. The separate ifs above behave the same,
-        // since valueis matches at most one level.
-        if (valueis == 9)
+        // since levelno matches at most one level.
+        if (levelno == 9)
         {
             if (levelstartchk == true)
             {
@@ -1374,7 +1374,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(91.8f, -18.22f, 9.54f);
             }
         }
-        else if (valueis == 10)
+        else if (levelno == 10)
         {
             if (levelstartchk == true)
             {
@@ -1385,7 +1385,7 @@ public class gamecntroler : MonoBehaviour
             }
         }
 
-        else if (valueis == 11)
+        else if (levelno == 11)
         {
             if (levelstartchk == true)
             {
@@ -1396,7 +1396,7 @@ public class gamecntroler : MonoBehaviour
             }
         }
 
-        else if (valueis == 12)
+        else if (levelno == 12)
         {
             if (levelstartchk == true)
             {
@@ -1407,7 +1407,7 @@ public class gamecntroler : MonoBehaviour
             }
         }
 
-        else if (valueis == 13)
+        else if (levelno == 13)
         {
             if (levelstartchk == true)
             {
@@ -1418,7 +1418,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(103.41f, -18.22f, 5.45f);
             }
         }
-        else if (valueis == 14)
+        else if (levelno == 14)
         {
             if (levelstartchk == true)
             {
@@ -1428,7 +1428,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(95.36f, -18.22f, 8.23f);
             }
         }
-        else if (valueis == 15)
+        else if (levelno == 15)
         {
             if (levelstartchk == true)
             {
@@ -1438,7 +1438,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(95.23f, -18.22f, 13.61f);
             }
         }
-        else if (valueis == 16)
+        else if (levelno == 16)
         {
             if (levelstartchk == true)
             {
@@ -1448,7 +1448,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(90.6f, -18.22f, 0.1f);
             }
         }
-        else if (valueis == 17)
+        else if (levelno == 17)
         {
             if (levelstartchk == true)
             {
@@ -1458,7 +1458,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(93.05f, -18.22f, -4.55f);
             }
         }
-        else if (valueis == 18)
+        else if (levelno == 18)
         {
             if (levelstartchk == true)
             {
@@ -1468,7 +1468,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(85.84f, -18.22f, 15.79f);
             }
         }
-        else if (valueis == 19)
+        else if (levelno == 19)
         {
             if (levelstartchk == true)
             {
@@ -1478,7 +1478,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(84.48f, -18.22f, 10.4f);
             }
         }
-        else if (valueis == 20)
+        else if (levelno == 20)
         {
             if (levelstartchk == true)
             {
@@ -1488,7 +1488,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(88.44f, -18.22f, -0.78f);
             }
         }
-        else if (valueis == 21)
+        else if (levelno == 21)
         {
             if (levelstartchk == true)
             {
@@ -1498,7 +1498,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(82.91f, -18.22f, 15.21f);
             }
         }
-        else if (valueis == 22)
+        else if (levelno == 22)
         {
             if (levelstartchk == true)
             {
@@ -1508,7 +1508,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(105.3f, -18.22f, -7f);
             }
         }
-        else if (valueis == 23)
+        else if (levelno == 23)
         {
             if (levelstartchk == true)
             {
@@ -1518,7 +1518,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(106.64f, -18.22f, 5.25f);
             }
         }
-        else if (valueis == 24)
+        else if (levelno == 24)
         {
             if (levelstartchk == true)
             {
@@ -1528,7 +1528,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(82.36f, -18.22f, 0.65f);
             }
         }
-        else if (valueis == 25)
+        else if (levelno == 25)
         {
             if (levelstartchk == true)
             {
@@ -1538,7 +1538,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(82.44f, -18.22f, 1.51f);
             }
         }
-        else if (valueis == 26)
+        else if (levelno == 26)
         {
             if (levelstartchk == true)
             {
@@ -1548,7 +1548,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(92.98f, -18.22f, -6.16f);
             }
         }
-        else if (valueis == 27)
+        else if (levelno == 27)
         {
             if (levelstartchk == true)
             {
@@ -1558,7 +1558,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(82.82f, -18.22f, 10.11f);
             }
         }
-        else if (valueis == 28)
+        else if (levelno == 28)
         {
             if (levelstartchk == true)
             {
@@ -1568,7 +1568,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(83.39f, -18.22f, -5.16f);
             }
         }
-        else if (valueis == 29)
+        else if (levelno == 29)
         {
             if (levelstartchk == true)
             {
@@ -1578,7 +1578,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(106.24f, -18.22f, -5.16f);
             }
         }
-        else if (valueis == 30)
+        else if (levelno == 30)
         {
             if (levelstartchk == true)
             {
@@ -1588,7 +1588,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(85.9f, -18.22f, 16.54f);
             }
         }
-        else if (valueis == 31)
+        else if (levelno == 31)
         {
             if (levelstartchk == true)
             {
@@ -1598,7 +1598,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(82.67f, -18.22f, 9.6f);
             }
         }
-        else if (valueis == 32)
+        else if (levelno == 32)
         {
             if (levelstartchk == true)
             {
@@ -1608,7 +1608,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(102.47f, -18.22f, 6.99f);
             }
         }
-        else if (valueis == 33)
+        else if (levelno == 33)
         {
             if (levelstartchk == true)
             {
@@ -1619,7 +1619,7 @@ public class gamecntroler : MonoBehaviour
             }
         }
 
-        else if (valueis == 34)
+        else if (levelno == 34)
         {
             if (levelstartchk == true)
             {
@@ -1629,7 +1629,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(83.3f, -18.22f, 15.09f);
             }
         }
-        else if (valueis == 35)
+        else if (levelno == 35)
         {
             if (levelstartchk == true)
             {
@@ -1639,7 +1639,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(83.3f, -18.22f, 15.47f);
             }
         }
-        else if (valueis == 36)
+        else if (levelno == 36)
         {
             if (levelstartchk == true)
             {
@@ -1649,7 +1649,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(105.79f, -18.22f, 15.48f);
             }
         }
-        else if (valueis == 37)
+        else if (levelno == 37)
         {
             if (levelstartchk == true)
             {
@@ -1659,7 +1659,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(97.4f, -18.22f, -2.15f);
             }
         }
-        else if (valueis == 38)
+        else if (levelno == 38)
         {
             if (levelstartchk == true)
             {
@@ -1669,7 +1669,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(94f, -18.22f, 2.9f);
             }
         }
-        else if (valueis == 39)
+        else if (levelno == 39)
         {
             if (levelstartchk == true)
             {
@@ -1679,7 +1679,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(94f, -18.22f, 17.32f);
             }
         }
-        else if (valueis == 40)
+        else if (levelno == 40)
         {
             if (levelstartchk == true)
             {
@@ -1689,7 +1689,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(94.92f, -18.22f, 5.88f);
             }
         }
-        else if (valueis == 41)
+        else if (levelno == 41)
         {
             if (levelstartchk == true)
             {
@@ -1699,7 +1699,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(93.46f, -18.22f, 0.77f);
             }
         }
-        else if (valueis == 42)
+        else if (levelno == 42)
         {
             if (levelstartchk == true)
             {
@@ -1709,7 +1709,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(84.51f, -18.22f, 0.92f);
             }
         }
-        else if (valueis == 43)
+        else if (levelno == 43)
         {
             if (levelstartchk == true)
             {
@@ -1719,7 +1719,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(85.26f, -18.22f, 15.2f);
             }
         }
-        else if (valueis == 44)
+        else if (levelno == 44)
         {
             if (levelstartchk == true)
             {
@@ -1729,7 +1729,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(103.36f, -18.22f, -6.98f);
             }
         }
-        else if (valueis == 45)
+        else if (levelno == 45)
         {
             if (levelstartchk == true)
             {
@@ -1739,7 +1739,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(86.4f, -18.22f, -3.34f);
             }
         }
-        else if (valueis == 46)
+        else if (levelno == 46)
         {
             if (levelstartchk == true)
             {
@@ -1749,7 +1749,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(105.61f, -18.22f, 15.64f);
             }
         }
-        else if (valueis == 47)
+        else if (levelno == 47)
         {
             if (levelstartchk == true)
             {
@@ -1759,7 +1759,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(82.52f, -18.22f, -5.90f);
             }
         }
-        else if (valueis == 48)
+        else if (levelno == 48)
         {
             if (levelstartchk == true)
             {
@@ -1769,7 +1769,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(106.21f, -18.22f, 5.33f);
             }
         }
-        else if (valueis == 49)
+        else if (levelno == 49)
         {
             if (levelstartchk == true)
             {
@@ -1779,7 +1779,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(97.396f, -18.22f, -1.91f);
             }
         }
-        else if (valueis == 50)
+        else if (levelno == 50)
         {
             if (levelstartchk == true)
             {
@@ -1789,7 +1789,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(84.30f, -18.22f, 17.52f);
             }
         }
-        else if (valueis == 51)
+        else if (levelno == 51)
         {
             if (levelstartchk == true)
             {
@@ -1799,7 +1799,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(81.61f, -18.22f, 1.33f);
             }
         }
-        else if (valueis == 52)
+        else if (levelno == 52)
         {
             if (levelstartchk == true)
             {
@@ -1809,7 +1809,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(91.48f, -18.22f, 15.98f);
             }
         }
-        else if (valueis == 53)
+        else if (levelno == 53)
         {
             if (levelstartchk == true)
             {
@@ -1819,7 +1819,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(105.74f, -18.22f, 16.15f);
             }
         }
-        else if (valueis == 54)
+        else if (levelno == 54)
         {
             if (levelstartchk == true)
             {
@@ -1829,7 +1829,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(90.50f, -18.22f, 0.20f);
             }
         }
-        else if (valueis == 55)
+        else if (levelno == 55)
         {
             if (levelstartchk == true)
             {
@@ -1839,7 +1839,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj.transform.position = new Vector3(90.50f, -18.22f, 0.20f);
             }
         }
-        else if (valueis == 56)
+        else if (levelno == 56)
         {
             if (levelstartchk == true)
             {
@@ -1850,7 +1850,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(105.880f, -18.22f, 16.95f);
             }
         }
-        else if (valueis == 57)
+        else if (levelno == 57)
         {
             if (levelstartchk == true)
             {
@@ -1860,7 +1860,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(83.02f, -18.22f, 10.43f);
             }
         }
-        else if (valueis == 58)
+        else if (levelno == 58)
         {
             if (levelstartchk == true)
             {
@@ -1870,7 +1870,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(91.61f, -18.22f, 0.95f);
             }
         }
-        else if (valueis == 59)
+        else if (levelno == 59)
         {
             if (levelstartchk == true)
             {
@@ -1880,7 +1880,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(97.35f, -18.22f, -0.08f);
             }
         }
-        else if (valueis == 60)
+        else if (levelno == 60)
         {
             if (levelstartchk == true)
             {
@@ -1890,7 +1890,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(83.79f, -18.22f, 16.67f);
             }
         }
-        else if (valueis == 61)
+        else if (levelno == 61)
         {
             if (levelstartchk == true)
             {
@@ -1900,7 +1900,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(106.42f, -18.22f, 6.95f);
             }
         }
-        else if (valueis == 62)
+        else if (levelno == 62)
         {
             if (levelstartchk == true)
             {
@@ -1910,7 +1910,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(82.4f, -18.22f, -8.19f);
             }
         }
-        else if (valueis == 63)
+        else if (levelno == 63)
         {
             if (levelstartchk == true)
             {
@@ -1920,7 +1920,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(82.35f, -18.22f, 17.68f);
             }
         }
-        else if (valueis == 64)
+        else if (levelno == 64)
         {
             if (levelstartchk == true)
             {
@@ -1930,7 +1930,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(105.49f, -18.22f, -6.87f);
             }
         }
-        else if (valueis == 65)
+        else if (levelno == 65)
         {
             if (levelstartchk == true)
             {
@@ -1940,7 +1940,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(83.54f, -18.22f, -7.48f);
             }
         }
-        else if (valueis == 66)
+        else if (levelno == 66)
         {
             if (levelstartchk == true)
             {
@@ -1950,7 +1950,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(99.11f, -18.22f, 7.41f);
             }
         }
-        else if (valueis == 67)
+        else if (levelno == 67)
         {
             if (levelstartchk == true)
             {
@@ -1960,7 +1960,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(86.73f, -18.22f, -7.19f);
             }
         }
-        else if (valueis == 68)
+        else if (levelno == 68)
         {
             if (levelstartchk == true)
             {
@@ -1970,7 +1970,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(83.18f, -18.22f, 16.59f);
             }
         }
-        else if (valueis == 69)
+        else if (levelno == 69)
         {
             if (levelstartchk == true)
             {
@@ -1980,7 +1980,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(83.18f, -18.22f, -6.30f);
             }
         }
-        else if (valueis == 70)
+        else if (levelno == 70)
         {
             if (levelstartchk == true)
             {
@@ -1990,7 +1990,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(83.18f, -18.22f, -6.30f);
             }
         }
-        else if (valueis == 71)
+        else if (levelno == 71)
         {
             if (levelstartchk == true)
             {
@@ -2000,7 +2000,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(82.81f, -18.22f, 9.81f);
             }
         }
-        else if (valueis == 72)
+        else if (levelno == 72)
         {
             if (levelstartchk == true)
             {
@@ -2010,7 +2010,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(94.01f, -18.22f, 0.60f);
             }
         }
-        else if (valueis == 73)
+        else if (levelno == 73)
         {
             if (levelstartchk == true)
             {
@@ -2020,7 +2020,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(88.50f, -18.22f, -0.92f);
             }
         }
-        else if (valueis == 74)
+        else if (levelno == 74)
         {
             if (levelstartchk == true)
             {
@@ -2030,7 +2030,7 @@ public class gamecntroler : MonoBehaviour
                 trigringobj2.transform.position = new Vector3(92.87f, -18.22f, -8.22f);
             }
         }
-        else if (valueis == 75)
+        else if (levelno == 75)
         {
             if (levelstartchk == true)
             {
