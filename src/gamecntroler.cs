@@ -98,7 +98,7 @@ public class gamecntroler : MonoBehaviour
     /// This stays true until waitforthreescnd runs. While it is true, Update leaves the controls
     /// alone.
     /// </summary>
-    bool heliobjchk = true;
+    bool startwait = true;
     /// <summary>
     /// This is true while the driving controls are shown. Update only swaps the gas and brake
     /// buttons while it is true.
@@ -325,9 +325,9 @@ public class gamecntroler : MonoBehaviour
         gameoverchk = true;
         pausechk = true;
         AdsManager.Instance.hideBanner();
-		// heliobjchk is true on every load, so this block always runs. The controls are hidden
+		// startwait is true on every load, so this block always runs. The controls are hidden
 		// here, and the coroutine restores them one frame later.
-		if (heliobjchk) {
+		if (startwait) {
 			ScaleChangetoZero ();
 			// Each level from 1 to 75 sets its own position below, which replaces this shift.
 			Main_player.transform.position = new Vector3(Main_player.transform.position.x-4, Main_player.transform.position.y, Main_player.transform.position.z);
@@ -1300,7 +1300,7 @@ public class gamecntroler : MonoBehaviour
     {
         yield return new WaitForSeconds(waitTime);
         rccmaincamera.SetActive(true);
-        heliobjchk = false;
+        startwait = false;
         // levelstartchk is set to true just above, so every levelstartchk check below passes.
         levelstartchk = true;
         ScaleChangetoOne();
@@ -2138,9 +2138,9 @@ public class gamecntroler : MonoBehaviour
         // changes the orientation.
         Screen.orientation = ScreenOrientation.LandscapeLeft;
 
-        // heliobjchk stays true until the start coroutine has run, so no button is swapped on the
+        // startwait stays true until the start coroutine has run, so no button is swapped on the
         // first frame.
-        if (!heliobjchk) {
+        if (!startwait) {
             // This acts only while the controls are shown (scalone) and outside the slider layout
             // (setingchose 0), which uses its own gas slider. A gear value of 0 or below shows the
             // gas button and the drive image.
