@@ -2508,12 +2508,12 @@ public class gamecntroler : MonoBehaviour
         {
             if (levelscompletlist == true)
             {
-                int a = PlayerPrefs.GetInt("Level");
+                int level = PlayerPrefs.GetInt("Level");
                 // If an older level was replayed, levelConditions is below "Level", so finishing
                 // it never moves "Level" forward.
                 if (PlayerPrefs.GetInt("levelConditions") == PlayerPrefs.GetInt("Level"))
                 {
-                    PlayerPrefs.SetInt("Level", a + 1);
+                    PlayerPrefs.SetInt("Level", level + 1);
                 }
 
                 levelscompletlist = false;
