@@ -274,7 +274,7 @@ public class selectcar10 : MonoBehaviour
 	/// <summary>
 	/// Hides the buy button.
 	/// </summary>
-	private void here(){
+	private void adbutt_hide(){
 		
 		adbutt.SetActive (false);
 	}
@@ -371,7 +371,7 @@ public class selectcar10 : MonoBehaviour
 	/// Called after a successful purchase. It removes the lock overlay and buy button and shows the
 	/// select button, so the car just bought can be chosen at once.
 	/// </summary>
-	void play_ad(){
+	void bought_show(){
 		adimage.SetActive (false);
 
 		lock_main.SetActive (false);
@@ -406,7 +406,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR2_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					// Shows the not-enough-coins message and hides it again 2 seconds later.
@@ -422,7 +422,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR3_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -439,7 +439,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR4_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -456,7 +456,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR5_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -473,7 +473,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR6_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -488,7 +488,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR7_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -503,7 +503,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR8_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -518,7 +518,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR9_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -533,7 +533,7 @@ public class selectcar10 : MonoBehaviour
 					PlayerPrefs.SetInt("coin",coin);
 					PlayerPrefs.SetInt (CAR10_UNLOCKED, 1);
 					GameManager.instance.carsno = i;
-					play_ad();
+					bought_show();
 				}else{
 					needcoins.SetActive(true);
 					StartCoroutine("needcoin",2f);
@@ -563,7 +563,7 @@ public class selectcar10 : MonoBehaviour
 
 	/// <summary>
 	/// Shows the lock overlay together with the buy button. Both are hidden again by unlock_show or
-	/// play_ad.
+	/// bought_show.
 	/// </summary>
 	void lock_show(){
 		lock_main.SetActive (true);
