@@ -38,7 +38,7 @@ public class levelSelectionis : MonoBehaviour
     /// Starts as true, the idle state. OpenLevel sets it to false to begin loading, and lodingcntrl
     /// sets it back to true.
     /// </summary>
-    bool loadingrot223 = true;
+    bool idle = true;
 
 
     public GameObject stars;
@@ -1729,7 +1729,7 @@ public class levelSelectionis : MonoBehaviour
 
         // Starts in the idle state, so Update only refreshes the coin text until OpenLevel clears
         // this flag.
-        loadingrot223 = true;
+        idle = true;
 
     }
 
@@ -1741,7 +1741,7 @@ public class levelSelectionis : MonoBehaviour
 
         // A false flag means a level was chosen. The selection UI is hidden and the loading camera
         // and items are shown until lodingcntrl sets the flag back.
-        if (!loadingrot223)
+        if (!idle)
         {
             stars.SetActive(false);
             // Scale zero hides the first page of levels without deactivating it, so its children
@@ -1759,7 +1759,7 @@ public class levelSelectionis : MonoBehaviour
             // The camera position is saved every frame while the loading state lasts. Only this
             // assignment uses it.
             postn1 = camer1.transform.position;
-            // While loadingrot223 stays false this runs every frame, so a new nextmovment1
+            // While idle stays false this runs every frame, so a new nextmovment1
             // coroutine starts each frame until the flag is set back to true. The string form of
             // StartCoroutine passes 3f as its single argument, the wait in seconds.
             StartCoroutine("nextmovment1", 3f);
@@ -1771,9 +1771,9 @@ public class levelSelectionis : MonoBehaviour
     /// Called with a level number, usually from a button. It opens that level only when it is
     /// unlocked, and otherwise it leaves the screen unchanged.
     /// </summary>
-    public void OpenLevel(int a)
+    public void OpenLevel(int level)
     {
-        lvlno = a;
+        lvlno = level;
 
         // Only levels up to the saved "Level" value open. Car selection's first-run setup stores
         // 1, so on a fresh install level 1 opens. Any higher number does nothing at all, with no
@@ -1787,14 +1787,14 @@ public class levelSelectionis : MonoBehaviour
             // Written before the scene changes, so the next scene can read which level was chosen
             // from "levelConditions".
             PlayerPrefs.SetInt("levelConditions", lvlno);
-            // levels is indexed directly by the level number. For a level a to open, levels must
-            // have an element at index a; if element 0 is unused, the array needs totalLevels + 1
+            // levels is indexed directly by the level number. For a level to open, levels must
+            // have an element at that index; if element 0 is unused, the array needs totalLevels + 1
             // entries.
             levels[lvlno].GetComponent<Button>().enabled = true;
             // Clearing this flag is what makes Update switch the screen into the loading state and
             // start the scene load. The level choice itself is only recorded through
             // "levelConditions".
-            loadingrot223 = false;
+            idle = false;
 
         }
 
@@ -1822,7 +1822,7 @@ public class levelSelectionis : MonoBehaviour
         loadinitems.SetActive(false);
         // Setting the flag back to true stops Update from starting more load coroutines and from
         // spinning the loaders.
-        loadingrot223 = true;
+        idle = true;
 
 
 
